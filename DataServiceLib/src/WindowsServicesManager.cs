@@ -9,8 +9,7 @@ namespace DataServiceLib
         {
             // ServiceController.GetServices returns a new array each call, so callers get a
             // snapshot, not live state.
-            var windowsServices = ServiceController.GetServices();
-            return windowsServices;
+            return ServiceController.GetServices();
         }
     }
 }
